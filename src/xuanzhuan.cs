@@ -1,0 +1,70 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+public class xuanzhuan : MonoBehaviour
+{
+    float x;
+    float y;
+    public GameObject model;
+    Vector2 oldPosition1 = new Vector2();
+    Vector2 oldPosition2 = new Vector2();
+    float Speed = 0.01f;
+    Vector3 first = Vector3.zero;
+    Vector3 second = Vector3.zero;
+    private void Update()
+    {
+        if (Input.anyKey)
+        {
+
+            if (Input.touchCount == 1)
+            {
+                if (Input.GetTouch(0).phase == TouchPhase.Moved)
+                {
+                }
+            }
+
+            if (Input.touchCount > 1)
+            {
+                // 第一次多指下点击屏幕
+                if (Input.GetTouch(0).phase == TouchPhase.Moved || Input.GetTouch(1).phase == TouchPhase.Moved)
+                {
+                    Vector2 nP1 = Input.GetTouch(0).position; //获取点一次滑动屏幕后的位置
+                    Vector2 nP2 = Input.GetTouch(1).position;
+                    if (isEnlarge(oldPosition1, oldPosition2, nP1, nP2)) //进行判断
+                    {
+                        float m = model.transform.localScale.x;
+                        float n = m * 1.025f;
+                        model.transform.localScale = new Vector3(n, n,n);
+                    }
+                    else
+                    {
+                        float m2 = model.transform.localScale.x;
+                        float n2 = m2 / 1.025f;
+                        model.transform.localScale = new Vector3(n2, n2, n2);
+                    }
+                    oldPosition1 = nP1;
+                    oldPosition2 = nP2;
+                }
+            }
+
+        }
+    }
+
+    private bool isEnlarge(Vector2 oP1, Vector2 oP2, Vector2 nP1, Vector2 nP2) //传入参数说明前两个是前一刻的两点位置，后两个是当前的两点位置
+    {
+        float leng1 = Mathf.Sqrt((oP1.x - oP2.x) * (oP1.x - oP2.x) + (oP1.y - oP2.y) * (oP1.y - oP2.y));
+        float leng2 = Mathf.Sqrt((nP1.x - nP2.x) * (nP1.x - nP2.x) + (nP1.y - nP2.y) * (nP1.y - nP2.y));
+        if (leng1 < leng2)//判断是放大还是缩小
+        {
+            //放大手势
+            return true;
+        }
+        else
+        {
+            //缩小手势
+            return false;
+
+        }
+    }
+}
