@@ -22,6 +22,7 @@ Add<wendu_ui>();
 Add<yinyue>();
 Transform model = Add<xuanzhuan>().model.transform;
 
+Vector2[] last = new Vector2[0];
 string line;
 while ((line = Console.ReadLine()) != null)
 {
@@ -36,8 +37,10 @@ while ((line = Console.ReadLine()) != null)
             for (int i = 0; i < fingers.Length; i++)
             {
                 Vector2 position = new Vector2(float.Parse(words[2 * i + 1], CultureInfo.InvariantCulture), float.Parse(words[2 * i + 2], CultureInfo.InvariantCulture));
-                fingers[i] = new Touch { position = position, phase = TouchPhase.Moved };
+                Vector2 delta = i < last.Length ? new Vector2(position.x - last[i].x, position.y - last[i].y) : new Vector2();
+                fingers[i] = new Touch { position = position, deltaPosition = delta, phase = TouchPhase.Moved };
             }
+            last = fingers.Select(f => f.position).ToArray();
             Input.SetTouches(fingers);
             scene["xuanzhuan"].SendMessage("Update");
         }
@@ -52,6 +55,6 @@ while ((line = Console.ReadLine()) != null)
         continue;
     }
     Console.WriteLine("active: " + string.Join(" ", fields.Select(f => f.Key + "[" + string.Join(" ", f.Value.Where(o => o.activeSelf).Select(o => o.name)) + "]")));
-    Console.WriteLine(FormattableString.Invariant($"model scale: {model.localScale.x}"));
+    Console.WriteLine(FormattableString.Invariant($"model scale: {model.localScale.x}, rotation: ({model.eulerAngles.x}, {model.eulerAngles.y}, {model.eulerAngles.z})"));
     Console.WriteLine("scene loaded: " + (Application.loadedLevelName ?? "none"));
 }

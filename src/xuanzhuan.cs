@@ -21,6 +21,9 @@ public class xuanzhuan : MonoBehaviour
             {
                 if (Input.GetTouch(0).phase == TouchPhase.Moved)
                 {
+                    x = Input.GetTouch(0).deltaPosition.x * Speed;
+                    y = Input.GetTouch(0).deltaPosition.y * Speed;
+                    model.transform.Rotate(y, -x, 0);
                 }
             }
 

@@ -79,7 +79,7 @@ public class SceneTests
     {
         Touch[] fingers = new Touch[xy.Length / 2];
         for (int i = 0; i < fingers.Length; i++)
-            fingers[i] = new Touch { position = new Vector2(xy[2 * i], xy[2 * i + 1]), phase = phase };
+            fingers[i] = new Touch { position = new Vector2(xy[2 * i], xy[2 * i + 1]), deltaPosition = new Vector2(10, 0), phase = phase };
         Input.SetTouches(fingers);
         gameObject.SendMessage("Update");
     }
@@ -100,5 +100,17 @@ public class SceneTests
         Frame(viewer, TouchPhase.Stationary, 0, 0, 300, 300);
         Frame(viewer, TouchPhase.Moved);
         Assert.Equal(new Vector3(1.025f, 1.025f, 1.025f), model.localScale);
+        Assert.Equal(Vector3.zero, model.eulerAngles);
+    }
+
+    [Fact]
+    public void Drag_to_the_right_turns_the_model_about_its_vertical_axis_and_keeps_its_scale()
+    {
+        var (viewer, script, _) = Scene<xuanzhuan>();
+        Transform model = script.model.transform;
+        Frame(viewer, TouchPhase.Moved, 110, 100);
+        Assert.Equal(-0.1f, model.eulerAngles.y, 5);
+        Assert.Equal(0f, model.eulerAngles.x);
+        Assert.Equal(new Vector3(1, 1, 1), model.localScale);
     }
 }

@@ -12,6 +12,13 @@ namespace UnityEngine
     public class Transform
     {
         public Vector3 localScale = new Vector3(1, 1, 1);
+        public Vector3 eulerAngles { get; private set; }
+
+        // Nothing is rendered here: the turn is kept as the angles summed about each axis.
+        public void Rotate(float xAngle, float yAngle, float zAngle)
+        {
+            eulerAngles = new Vector3(eulerAngles.x + xAngle, eulerAngles.y + yAngle, eulerAngles.z + zAngle);
+        }
     }
 
     public class GameObject
