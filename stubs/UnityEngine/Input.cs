@@ -3,11 +3,8 @@ namespace UnityEngine
 {
     public enum TouchPhase
     {
-        Began,
         Moved,
-        Stationary,
-        Ended,
-        Canceled
+        Stationary
     }
 
     public struct Touch
