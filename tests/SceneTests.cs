@@ -25,12 +25,13 @@ public class SceneTests
     }
 
     [Fact]
-    public void RainPanel_jia3_shows_level_three_and_an_unknown_button_changes_nothing()
+    public void RainPanel_jia3_after_jian2_shows_level_three_alone_and_an_unknown_button_changes_nothing()
     {
         var (panel, _, objects) = Scene<UI>();
+        panel.SendMessage("FourFunction", "jian2");
         panel.SendMessage("FourFunction", "jia3");
-        // jia3 leaves fengli and YU01..YU06 as they were.
-        string[] level3 = Names("san san_d jia3 jian3 dayu YU3 yu_ui3 fengli YU01 YU02 YU03 YU04 YU05 YU06");
+        // jia3 leaves fengli as it was.
+        string[] level3 = Names("san san_d jia3 jian3 dayu YU3 yu_ui3 fengli");
         Assert.Equal(level3, Active(objects));
 
         panel.SendMessage("FourFunction", "jia7");
@@ -38,11 +39,14 @@ public class SceneTests
     }
 
     [Fact]
-    public void RainPanel_jian0_turns_every_level_off_and_fengli_on()
+    public void RainPanel_jian0_turns_every_level_off_and_fengli_on_and_jia1_back_to_level_one()
     {
         var (panel, _, objects) = Scene<UI>();
         panel.SendMessage("FourFunction", "jian0");
         Assert.Equal(Names("jia0 jian0 fengli"), Active(objects));
+
+        panel.SendMessage("FourFunction", "jia1");
+        Assert.Equal(Names("yi yi_d jia1 jian1 xiaoyu YU1 yu_ui1"), Active(objects));
     }
 
     [Fact]

@@ -37,6 +37,7 @@ public  class UI : MonoBehaviour
                 yu_ui1.SetActive(true); yu_ui2.SetActive(false); yu_ui3.SetActive(false); yu_ui4.SetActive(false); yu_ui5.SetActive(false); yu_ui6.SetActive(false);
                 YU1.SetActive(true);
                 YU2.SetActive(false); YU3.SetActive(false); YU4.SetActive(false); YU5.SetActive(false); YU6.SetActive(false);
+                YU01.SetActive(false);YU02.SetActive(false);YU03.SetActive(false);YU04.SetActive(false);YU05.SetActive(false);YU06.SetActive(false);
                 fengli.SetActive(false);
                 break;
 
@@ -51,6 +52,10 @@ public  class UI : MonoBehaviour
                 jian1.SetActive(true); jian2.SetActive(false); jian3.SetActive(false); jian4.SetActive(false); jian5.SetActive(false); jian6.SetActive(false);
                 xiaoyu.SetActive(true); zhongyu.SetActive(false); dayu.SetActive(false); baoyu.SetActive(false); dabaoyu.SetActive(false); tedabaoyu.SetActive(false);
                 yu_ui1.SetActive(true); yu_ui2.SetActive(false); yu_ui3.SetActive(false); yu_ui4.SetActive(false); yu_ui5.SetActive(false); yu_ui6.SetActive(false);
+                YU1.SetActive(true);
+                YU2.SetActive(false); YU3.SetActive(false); YU4.SetActive(false); YU5.SetActive(false); YU6.SetActive(false);
+                YU01.SetActive(false);YU02.SetActive(false);YU03.SetActive(false);YU04.SetActive(false);YU05.SetActive(false);YU06.SetActive(false);
+                fengli.SetActive(false);
                 break;
 
             case "jia2":
@@ -66,6 +71,7 @@ public  class UI : MonoBehaviour
                 YU1.SetActive(false);
                 YU2.SetActive(true); YU3.SetActive(false); YU4.SetActive(false); YU5.SetActive(false); YU6.SetActive(false);
                 yu_ui1.SetActive(false); yu_ui2.SetActive(true); yu_ui3.SetActive(false); yu_ui4.SetActive(false); yu_ui5.SetActive(false); yu_ui6.SetActive(false);
+                YU01.SetActive(false);YU02.SetActive(false);YU03.SetActive(false);YU04.SetActive(false);YU05.SetActive(false);YU06.SetActive(false);
                 break;
                 case "jia3":
                 yi.SetActive(false);
@@ -80,6 +86,7 @@ public  class UI : MonoBehaviour
                 YU1.SetActive(false);
                 YU2.SetActive(false); YU3.SetActive(true); YU4.SetActive(false); YU5.SetActive(false); YU6.SetActive(false);
                 yu_ui1.SetActive(false); yu_ui2.SetActive(false); yu_ui3.SetActive(true); yu_ui4.SetActive(false); yu_ui5.SetActive(false); yu_ui6.SetActive(false);
+                YU01.SetActive(false);YU02.SetActive(false);YU03.SetActive(false);YU04.SetActive(false);YU05.SetActive(false);YU06.SetActive(false);
                 break;
                 case "jia4":
                 yi.SetActive(false);
@@ -94,6 +101,7 @@ public  class UI : MonoBehaviour
                 YU1.SetActive(false);
                 YU2.SetActive(false); YU3.SetActive(false); YU4.SetActive(true); YU5.SetActive(false); YU6.SetActive(false);
                 yu_ui1.SetActive(false); yu_ui2.SetActive(false); yu_ui3.SetActive(false); yu_ui4.SetActive(true); yu_ui5.SetActive(false); yu_ui6.SetActive(false);
+                YU01.SetActive(false);YU02.SetActive(false);YU03.SetActive(false);YU04.SetActive(false);YU05.SetActive(false);YU06.SetActive(false);
                 break;
                 case "jia5":
                 yi.SetActive(false);
@@ -108,6 +116,7 @@ public  class UI : MonoBehaviour
                 YU1.SetActive(false);
                 YU2.SetActive(false); YU3.SetActive(false); YU4.SetActive(false); YU5.SetActive(true); YU6.SetActive(false);
                 yu_ui1.SetActive(false); yu_ui2.SetActive(false); yu_ui3.SetActive(false); yu_ui4.SetActive(false); yu_ui5.SetActive(true); yu_ui6.SetActive(false);
+                YU01.SetActive(false);YU02.SetActive(false);YU03.SetActive(false);YU04.SetActive(false);YU05.SetActive(false);YU06.SetActive(false);
                 break;
                 case "jia6":
                 yi.SetActive(false);
@@ -122,6 +131,7 @@ public  class UI : MonoBehaviour
                 YU1.SetActive(false);
                 YU2.SetActive(false); YU3.SetActive(false); YU4.SetActive(false); YU5.SetActive(false); YU6.SetActive(true);
                 yu_ui1.SetActive(false); yu_ui2.SetActive(false); yu_ui3.SetActive(false); yu_ui4.SetActive(false); yu_ui5.SetActive(false); yu_ui6.SetActive(true);
+                YU01.SetActive(false);YU02.SetActive(false);YU03.SetActive(false);YU04.SetActive(false);YU05.SetActive(false);YU06.SetActive(false);
                 break;
 
             case "jian0":
