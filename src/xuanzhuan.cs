@@ -36,15 +36,13 @@ public class xuanzhuan : MonoBehaviour
                     Vector2 nP2 = Input.GetTouch(1).position;
                     if (isEnlarge(oldPosition1, oldPosition2, nP1, nP2)) //进行判断
                     {
-                        float m = model.transform.localScale.x;
-                        float n = m * 1.025f;
-                        model.transform.localScale = new Vector3(n, n,n);
+                        float scale = model.transform.localScale.x * 1.025f;
+                        model.transform.localScale = new Vector3(scale, scale,scale);
                     }
                     else
                     {
-                        float m2 = model.transform.localScale.x;
-                        float n2 = m2 / 1.025f;
-                        model.transform.localScale = new Vector3(n2, n2, n2);
+                        float scale = model.transform.localScale.x / 1.025f;
+                        model.transform.localScale = new Vector3(scale, scale, scale);
                     }
                     oldPosition1 = nP1;
                     oldPosition2 = nP2;
